@@ -1,4 +1,3 @@
-#:property PublishAot=false
 #:package xunit.v3@3.2.2
 #:project ../src/Repositorio.csproj
 using Xunit;
